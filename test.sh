@@ -2,10 +2,10 @@
 # Builds both programs, starts them under Mono as a user does and checks what they print.
 set -u
 cd "$(dirname "$0")"
-dotnet build -v q TestExecutePath && dotnet build -v q 001_TestExecutePathStartup || exit 1
+dotnet build -v q TestExecutePath && dotnet build -v q TestExecutePath.Startup || exit 1
 export LANG=C.UTF-8
 root=$(pwd -P) tmp=$(mktemp -d) passed=0 failed=0
-d=$root/001_TestExecutePathStartup/bin/Debug
+d=$root/TestExecutePath.Startup/bin/Debug
 after() { grep -A1 "^$1:" <<< "$out" | sed -n 2p; }
 t() { if [ "$1" = 0 ]; then passed=$((passed + 1)); else failed=$((failed + 1)); printf 'FAIL: %s\n%s\n' "$2" "$out"; fi; }
 
